@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace BRIVOVIO.Common.Model
+{
+    /// <summary>
+    /// 老年人-随访修改日期实体
+    /// </summary>
+    [Table("FOCUSGROUP_LNR_VISIT_DATE")]
+    public class FocusGroup_LNR_Visit_Date : EntityName
+    {
+        /// <summary>
+        /// This has the same shape as the GXZGW visit-date class but maps to its own table.
+        /// OldVisitDate is required, and NewVisitDate may be null.
+        /// </summary>
+        [Column("ORG_CODE")]
+        public string Org_Code { get; set; }
+
+        /// <summary>
+        /// 老年人-文件ID
+        /// </summary>
+        [Column("FILEID")]
+        public string FileID { get; set; }
+
+        /// <summary>
+        /// 老年人-随访ID
+        /// </summary>
+        [Column("VISITID")]
+        public string VisitID { get; set; }
+
+        /// <summary>
+        /// 个人唯一标识
+        /// </summary>
+        [Column("PERSONID")]
+        public string PersonID { get; set; }
+
+        /// <summary>
+        /// 原来的日期
+        /// </summary>
+        [Column("OLDVISITDATE")]
+        public DateTime OldVisitDate { get; set; }
+
+        /// <summary>
+        /// 修改后的日期
+        /// </summary>
+        [Column("NEWVISITDATE")]
+        public DateTime? NewVisitDate { get; set; }
+    }
+}

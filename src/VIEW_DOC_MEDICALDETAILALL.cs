@@ -1,0 +1,226 @@
+using BRIVOVIO.Common.Entity;
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+
+namespace BRIVOVIO.Common.Model
+{
+
+    /// <summary>
+    /// Maps the view VIEW_DOC_MEDICALDETAILALL for reading. Its property list and column names
+    /// match View_Doc_MedicalDetail exactly, and only the source view differs, so code can map
+    /// between the two field by field. Keep both types in step when either view changes. Nullable
+    /// QUANTITY, SELLINGPRICE, TOTALCOST and ONCEDOSAGE need null handling before any arithmetic,
+    /// since a null does not count as zero. TOTALCOST comes from the view and is not worked out
+    /// from price times quantity in this type. With no TypeName set, decimal and date precision
+    /// follow the provider's defaults, which apply only where a schema or parameters are generated
+    /// from this model.
+    /// </summary>
+    [Table("VIEW_DOC_MEDICALDETAILALL")]
+    public class View_Doc_MedicalDetailAll : ViewEntity
+    {
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public View_Doc_MedicalDetailAll()
+        {
+        }
+        /// <summary>
+        /// ID
+        /// </summary>
+        [Column("ID")]
+        public int ID { get; set; }
+
+        /// <summary>
+        /// 机构代码
+        /// </summary>
+        [Column("ORG_CODE")]
+        public string Org_Code { get; set; }
+
+        /// <summary>
+        /// MEDICALID
+        /// </summary>
+        [Column("MEDICALID")]
+        public string MedicalID { get; set; }
+
+        /// <summary>
+        /// CARDNO
+        /// </summary>
+        [Column("CARDNO")]
+        public string CardNo { get; set; }
+
+        /// <summary>
+        /// OUTPATIENTNO
+        /// </summary>
+        [Column("OUTPATIENTNO")]
+        public string OutpatientNo { get; set; }
+
+        /// <summary>
+        /// PATIENTNAME
+        /// </summary>
+        [Column("PATIENTNAME")]
+        public string PatientName { get; set; }
+
+        /// <summary>
+        /// PYM
+        /// </summary>
+        [Column("PYM")]
+        public string PYM { get; set; }
+
+        /// <summary>
+        /// WBM
+        /// </summary>
+        [Column("WBM")]
+        public string WBM { get; set; }
+
+        /// <summary>
+        /// BIRTHDAY
+        /// </summary>
+        [Column("BIRTHDAY")]
+        public DateTime? Birthday { get; set; }
+
+        /// <summary>
+        /// RECORDSTATE
+        /// </summary>
+        [Column("RECORDSTATE")]
+        public int? RecordState { get; set; }
+
+        /// <summary>
+        /// DOCTORNAME
+        /// </summary>
+        [Column("DOCTORNAME")]
+        public string DoctorName { get; set; }
+
+        /// <summary>
+        /// DOCTORID
+        /// </summary>
+        [Column("DOCTORID")]
+        public string DoctorID { get; set; }
+
+        /// <summary>
+        /// DEPTID
+        /// </summary>
+        [Column("DEPTID")]
+        public string DeptID { get; set; }
+
+        /// <summary>
+        /// DEPTNAME
+        /// </summary>
+        [Column("DEPTNAME")]
+        public string DeptName { get; set; }
+
+        /// <summary>
+        /// VERIFYTIME
+        /// </summary>
+        [Column("VERIFYTIME")]
+        public DateTime? VerifyTime { get; set; }
+
+        /// <summary>
+        /// ITEMNAME
+        /// </summary>
+        [Column("ITEMNAME")]
+        public string ItemName { get; set; }
+
+        /// <summary>
+        /// ITEMID
+        /// </summary>
+        [Column("ITEMID")]
+        public string ItemID { get; set; }
+
+        /// <summary>
+        /// SPECIFICATION
+        /// </summary>
+        [Column("SPECIFICATION")]
+        public string Specification { get; set; }
+
+        /// <summary>
+        /// MANUNAME
+        /// </summary>
+        [Column("MANUNAME")]
+        public string ManuName { get; set; }
+
+        /// <summary>
+        /// SELLINGPRICE
+        /// </summary>
+        [Column("SELLINGPRICE")]
+        public decimal? SellingPrice { get; set; }
+
+        /// <summary>
+        /// QUANTITY
+        /// </summary>
+        [Column("QUANTITY")]
+        public int? Quantity { get; set; }
+
+        /// <summary>
+        /// TOTALCOST
+        /// </summary>
+        [Column("TOTALCOST")]
+        public decimal? TotalCost { get; set; }
+
+        /// <summary>
+        /// ONCEDOSAGE
+        /// </summary>
+        [Column("ONCEDOSAGE")]
+        public decimal? OnceDosage { get; set; }
+
+        /// <summary>
+        /// FREQNAME
+        /// </summary>
+        [Column("FREQNAME")]
+        public string FreqName { get; set; }
+
+        /// <summary>
+        /// USAGENAME
+        /// </summary>
+        [Column("USAGENAME")]
+        public string UsageName { get; set; }
+
+        /// <summary>
+        /// ITEMNATUREID
+        /// </summary>
+        [Column("ITEMNATUREID")]
+        public string ItemNatureID { get; set; }
+
+        /// <summary>
+        /// FEELEVEL
+        /// </summary>
+        [Column("FEELEVEL")]
+        public string FeeLevel { get; set; }
+
+        /// <summary>
+        /// COUNTRYCODE
+        /// </summary>
+        [Column("COUNTRYCODE")]
+        public string CountryCode { get; set; }
+
+        /// <summary>
+        /// SELFMARK
+        /// </summary>
+        [Column("SELFMARK")]
+        public string SelfMark { get; set; }
+
+        /// <summary>
+        /// UNIT
+        /// </summary>
+        [Column("UNIT")]
+        public string Unit { get; set; }
+
+        /// <summary>
+        /// MEDICALNATUREID
+        /// </summary>
+        [Column("MEDICALNATUREID")]
+        public string MedicalNatureID { get; set; }
+
+        /// <summary>
+        /// PASTEDOSAGE
+        /// </summary>
+        [Column("PASTEDOSAGE")]
+        public string PasteDosage { get; set; }
+
+        /// <summary>
+        /// PASTEDOSAGENAME
+        /// </summary>
+        [Column("PASTEDOSAGENAME")]
+        public string PasteDosageName { get; set; }
+    }
+}

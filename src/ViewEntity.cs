@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace BRIVOVIO.Common.Model
+{
+    public class ViewEntity
+    {
+
+    }
+}
