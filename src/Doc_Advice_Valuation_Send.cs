@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 医嘱量表推送记录（Entity=Doc_Advice_Valuation_Send.cs）
     /// </summary>
     [Table("DOC_ADVICE_VALUATION_SEND")]
-    public class Doc_Advice_Valuation_Send : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Advice_Valuation_Send : Entity
     {
 
         #region -- 构造函数------

@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 员工考勤记录（Entity=Doc_Attendance.cs）
     /// </summary>
     [Table("DOC_ATTENDANCE")]
-    public class Doc_Attendance : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Attendance : Entity
     {
 
         #region -- 构造函数------

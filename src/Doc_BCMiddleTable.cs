@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 患者基本信息表（Entity=Doc_BCMiddleTable.cs）
     /// </summary>
     [Table("PATIENTINFO")]
-    public class Doc_BCMiddleTable : BRIVOVIO.Common.Entity.Entity
+    public class Doc_BCMiddleTable : Entity
     {
 
         #region -- 构造函数------

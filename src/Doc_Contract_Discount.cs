@@ -8,7 +8,7 @@ namespace BRIVOVIO.Common.Model
     /// 合同单位优惠项目表（Entity=Doc_Contract_Discount.cs）
     /// </summary>
     [Table("DOC_CONTRACT_DISCOUNT")]
-    public class Doc_Contract_Discount : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Contract_Discount : Entity
     {
 
         #region -- 构造函数------

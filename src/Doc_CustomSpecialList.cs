@@ -8,7 +8,7 @@ namespace BRIVOVIO.Common.Model
     /// 海关特殊名单（Entity=Doc_CustomSpecialList.cs）
     /// </summary>
     [Table("DOC_CUSTOMSPECIALLIST")]
-    public class Doc_CustomSpecialList : BRIVOVIO.Common.Entity.Entity
+    public class Doc_CustomSpecialList : Entity
     {
 
         #region -- 构造函数------

@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 检查检验单检查项目明细表（Entity=Doc_Examine_Detail.cs）
     /// </summary>
     [Table("DOC_EXAMINE_DETAIL")]
-    public class Doc_Examine_Detail : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Examine_Detail : Entity
     {
 
         #region -- 构造函数------

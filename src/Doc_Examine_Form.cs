@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 检查检验单主表（Entity=Doc_Examine_Form.cs）
     /// </summary>
     [Table("DOC_EXAMINE_FORM")]
-    public class Doc_Examine_Form : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Examine_Form : Entity
     {
 
         #region -- 构造函数------

@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 门诊登记叫号历史表（Entity=Doc_Examine_Remind.cs）
     /// </summary>
     [Table("DOC_EXAMINE_REMIND")]
-    public class Doc_Examine_Remind : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Examine_Remind : Entity
     {
 
         #region -- 构造函数------

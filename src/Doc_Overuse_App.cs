@@ -11,7 +11,7 @@ namespace BRIVOVIO.Common.Model
     /// a record whose IsWard is never set reads as an emergency drug.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_OVERUSE_APP")]
-    public class Doc_Overuse_App : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Overuse_App : Entity
     {
         /// <summary>
         /// Empty constructor so the record can be built without arguments and filled from stored

@@ -8,7 +8,7 @@ namespace BRIVOVIO.Common.Model
         /// Returns the UploadType on an enum member's NBRHIPUploadTypeAttribute, or an empty string
         /// if there is none. A null argument throws on GetType.
         /// </summary>
-        public static string GetNBRHIPUploadType(Enum em)
+        public static string GetNBRHIPUploadType(System.Enum em)
         {
             Type t = em.GetType();
             // A value that is not a single named member, such as a combined or undefined value,

@@ -97,7 +97,7 @@ namespace BRIVOVIO.Common.Model
                                 {
                                     if (databaseType == DatabaseType.Oracle)
                                     {
-                                        sqlWhere += $" AND {item.Name}=TO_DATE('{sqlValue}','YYYY-MM-DD')";
+                                        sqlWhere += $" AND {item.Name}=TO_DATE('{Convert.ToDateTime(value).ToString("yyyy-MM-dd")}','YYYY-MM-DD')";
                                     }
                                     else if (databaseType == DatabaseType.SQLServer)
                                     {

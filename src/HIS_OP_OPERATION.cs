@@ -12,7 +12,7 @@ namespace BRIVOVIO.Common.Model
     /// RecordState or IsEmergency codes use 0, so set them explicitly before saving.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_OPERATION_DAY")]
-    public class Doc_Operation_Day : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Operation_Day : Entity
     {
         /// <summary>
         /// Declaring any other constructor would remove the implicit parameterless one. This
@@ -312,7 +312,7 @@ namespace BRIVOVIO.Common.Model
     /// be absent.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_OPERATION_DETAIL")]
-    public class Doc_Operation_Detail : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Operation_Detail : Entity
     {
         /// <summary>
         /// Explicit parameterless constructor. It keeps creation without arguments possible even if
@@ -442,7 +442,7 @@ namespace BRIVOVIO.Common.Model
     /// non-nullable int, so a new evaluation starts at 0.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_OPERATION_EVALUATION")]
-    public class Doc_Operation_Evaluation : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Operation_Evaluation : Entity
     {
         /// <summary>
         /// Parameterless constructor kept explicit so the record can be created empty and then

@@ -13,7 +13,7 @@ namespace BRIVOVIO.Common.Model
     /// conversion.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_PATIENT_CONTRACT")]
-    public class Doc_Patient_Contract : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Patient_Contract : Entity
     {
         /// <summary>
         /// Explicit parameterless constructor, keeping argument-free creation available.
@@ -458,7 +458,7 @@ namespace BRIVOVIO.Common.Model
     /// though its documented codes are digits.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_PATIENT_CONTRACTSIGN")]
-    public class Doc_Patient_ContractSign : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Patient_ContractSign : Entity
     {
         /// <summary>
         /// Parameterless constructor kept so the signature record can be created empty.
@@ -518,7 +518,7 @@ namespace BRIVOVIO.Common.Model
     /// ContractTypeID is an int here, whereas the contract record keeps it as a string.
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("DOC_PATIENT_CONTRACT_AGREE")]
-    public class Doc_Patient_Contract_Agree : BRIVOVIO.Common.Entity.Entity
+    public class Doc_Patient_Contract_Agree : Entity
     {
         /// <summary>
         /// Empty constructor so agreement rows can be created without arguments.

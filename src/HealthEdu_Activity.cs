@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// and material tables link to it only through the ActivityID string.
     /// </summary>
     [Table("HEALTHEDU_ACTIVITY")]
-    public class HealthEdu_Activity : BRIVOVIO.Common.Entity.Entity
+    public class HealthEdu_Activity : Entity
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// the parent exists.
     /// </summary>
     [Table("HEALTHEDU_ACTIVITY_FILES")]
-    public class HealthEdu_Activity_Files : BRIVOVIO.Common.Entity.Entity
+    public class HealthEdu_Activity_Files : Entity
     {
 
         /// <summary>

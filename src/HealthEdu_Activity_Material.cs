@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// places and values up to 99999999999999.9999.
     /// </summary>
     [Table("HEALTHEDU_ACTIVITY_MATERIAL")]
-    public class HealthEdu_Activity_Material : BRIVOVIO.Common.Entity.Entity
+    public class HealthEdu_Activity_Material : Entity
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表-初治9月份高血压管理情况汇总
     /// </summary>
     [Table("HEALTHSTATISTICS_MANAGXY")]
-    public class HealthStatistics_ManaGxy : BRIVOVIO.Common.Entity.Entity 
+    public class HealthStatistics_ManaGxy : Entity 
     {
         /// <summary>
         /// One row holds the hypertension management summary for one organisation, year and

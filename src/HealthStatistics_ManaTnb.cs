@@ -7,7 +7,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表-初治9月份糖尿病管理情况
     /// </summary>
     [Table("HEALTHSTATISTICS_MANATNB")]
-    public class HealthStatistics_ManaTnb:BRIVOVIO.Common.Entity.Entity
+    public class HealthStatistics_ManaTnb:Entity
     {
         /// <summary>
         /// One row per organisation, year and ResultLv, mirroring the hypertension summary table.

@@ -7,7 +7,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表（慢病管理统计表）-人群分类汇总
     /// </summary>
     [Table("HEALTHSTATISTICS_POINT")]
-    public class HealthStatistics_Point : BRIVOVIO.Common.Entity.Entity
+    public class HealthStatistics_Point : Entity
     {
         /// <summary>
         /// Organisation that owns this per-resident record; rows are per person, not totals.

@@ -7,7 +7,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表-高血压管理工作统计表
     /// </summary>
     [Table("HEALTHSTATISTICS_WORKHGXYGW")]
-    public class HealthStatistics_WorkHGxygw:BRIVOVIO.Common.Entity.Entity
+    public class HealthStatistics_WorkHGxygw:Entity
     {
         /// <summary>
         /// One row per organisation, year and HalfType for the hypertension half-year work figures.

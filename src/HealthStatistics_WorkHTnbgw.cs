@@ -7,7 +7,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表-糖尿病管理工作统计表
     /// </summary>
     [Table("HEALTHSTATISTICS_WORKHTNBGW")]
-    public class HealthStatistics_WorkHTnbgw:BRIVOVIO.Common.Entity.Entity
+    public class HealthStatistics_WorkHTnbgw:Entity
     {
         /// <summary>
         /// Same column layout as the hypertension half-year table. Changes to one usually need the

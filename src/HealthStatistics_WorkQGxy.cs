@@ -7,7 +7,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表-高血压病服务工作
     /// </summary>
     [Table("HEALTHSTATISTICS_WORKQGXY")]
-    public class HealthStatistics_WorkQGxy:BRIVOVIO.Common.Entity.Entity
+    public class HealthStatistics_WorkQGxy:Entity
     {
         /// <summary>
         /// One row per organisation, year, quarter and ResultLv for hypertension service work.

@@ -6,7 +6,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病工作统计表-糖尿病病服务工作
     /// </summary>
     [Table("HEALTHSTATISTICS_WORKQTNB")]
-    public class HealthStatistics_WorkQTnb:BRIVOVIO.Common.Entity.Entity
+    public class HealthStatistics_WorkQTnb:Entity
     {
         /// <summary>
         /// Quarterly diabetes service figures keyed by organisation, year, quarter and ResultLv,

@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 护理记录单—妇产科
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_NURSINGRECORDOB")]
-    public class JQEmr_NursingRecordOb : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_NursingRecordOb : Entity
 	{
 		public JQEmr_NursingRecordOb()
 		{}

@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 护理记录辅助表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_NURSINGRECORD_AID")]
-    public class JQEmr_NursingRecord_Aid : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_NursingRecord_Aid : Entity
 	{
 		public JQEmr_NursingRecord_Aid()
 		{}

@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 护理记录从表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_NURSINGRECORD_DETAIL")]
-    public class JQEmr_NursingRecord_Detail : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_NursingRecord_Detail : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_NURSINGRECORD_DETAIL, a child table that links a nursing record to

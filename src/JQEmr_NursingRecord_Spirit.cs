@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 护理记录(精神科)
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_NURSINGRECORD_SPIRIT")]
-    public class JQEmr_NursingRecord_Spirit : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_NursingRecord_Spirit : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_NURSINGRECORD_SPIRIT, the psychiatric nursing sheet. Date and time

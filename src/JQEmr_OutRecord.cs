@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 门诊病历目录表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_OUTRECORD")]
-    public class JQEmr_OutRecord : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_OutRecord : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_OUTRECORD, the catalogue entry for an outpatient record. It holds

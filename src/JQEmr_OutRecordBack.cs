@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 临床病历EMR病历版本表。 实例：普通门诊、急诊
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_OUTRECORDBACK")]
-    public class JQEmr_OutRecordBack : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_OutRecordBack : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_OUTRECORDBACK, a saved version of an outpatient record. EmrXML is

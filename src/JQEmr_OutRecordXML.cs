@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 门诊病历XML表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_OUTRECORDXML")]
-    public class JQEmr_OutRecordXML : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_OutRecordXML : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_OUTRECORDXML, holding the current XML of an outpatient record as

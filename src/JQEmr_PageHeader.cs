@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 上下页页眉表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_PAGEHEADER")]
-    public class JQEmr_PageHeader : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_PageHeader : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_PAGEHEADER, a reusable page header. The property and column are

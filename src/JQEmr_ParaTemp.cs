@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 文本模版表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_PARATEMP")]
-    public class JQEmr_ParaTemp : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_ParaTemp : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_PARATEMP, a reusable text template. UseType is documented as 1 for

@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 病程申请转科表
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_PATIENTDEPT")]
-    public class JQEmr_PatientDept : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_PatientDept : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_PATIENTDEPT, a department transfer request. It names the target

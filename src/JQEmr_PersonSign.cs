@@ -4,7 +4,7 @@ namespace BRIVOVIO.Common.Model
     /// 实时签名单
     /// </summary>
     [System.ComponentModel.DataAnnotations.Schema.Table("JQEMR_PERSONSIGN")]
-    public class JQEmr_PersonSign : BRIVOVIO.Common.Entity.Entity
+    public class JQEmr_PersonSign : Entity
 	{
 		/// <summary>
 		/// Maps one row of JQEMR_PERSONSIGN, the real-time signature sheet. It holds one nurse

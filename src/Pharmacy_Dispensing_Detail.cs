@@ -18,7 +18,7 @@ namespace BRIVOVIO.Common.Model
     /// other.
     /// </summary>
     [Table("PHARMACY_DISPENSING_DETAIL")]
-    public class Pharmacy_Dispensing_Detail : BRIVOVIO.Common.Entity.Entity
+    public class Pharmacy_Dispensing_Detail : Entity
     {
         #region 定义列
         /// <summary>

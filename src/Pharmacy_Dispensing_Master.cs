@@ -18,7 +18,7 @@ namespace BRIVOVIO.Common.Model
     /// this class.
     /// </summary>
     [Table("PHARMACY_DISPENSING_MASTER")]
-    public class Pharmacy_Dispensing_Master : BRIVOVIO.Common.Entity.Entity
+    public class Pharmacy_Dispensing_Master : Entity
     {
         #region 定义列
         /// <summary>

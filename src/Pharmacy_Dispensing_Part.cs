@@ -11,7 +11,7 @@ namespace BRIVOVIO.Common.Model
     /// 10, so whoever splits must place the remainder explicitly.
     /// </summary>
     [Table("PHARMACY_DISPENSING_PART")]
-    public class Pharmacy_Dispensing_Part : BRIVOVIO.Common.Entity.Entity
+    public class Pharmacy_Dispensing_Part : Entity
     {
         #region 定义列
         /// <summary>

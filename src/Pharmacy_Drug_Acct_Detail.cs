@@ -17,7 +17,7 @@ namespace BRIVOVIO.Common.Model
     /// Balance and difference columns are stored values and are not recomputed by this class.
     /// </summary>
     [Table("PHARMACY_DRUG_ACCT_DETAIL")]
-    public class Pharmacy_Drug_Acct_Detail : BRIVOVIO.Common.Entity.Entity
+    public class Pharmacy_Drug_Acct_Detail : Entity
     {
         #region 定义列
         /// <summary>

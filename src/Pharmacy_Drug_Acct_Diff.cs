@@ -12,7 +12,7 @@ namespace BRIVOVIO.Common.Model
     /// OutQualtity 0.
     /// </summary>
     [Table("PHARMACY_DRUG_ACCT_DIFF")]
-    public class Pharmacy_Drug_Acct_Diff : BRIVOVIO.Common.Entity.Entity
+    public class Pharmacy_Drug_Acct_Diff : Entity
     {
         #region 定义列
         /// <summary>

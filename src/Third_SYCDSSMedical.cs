@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 诊间支付中间层表（Entity=Third_SYCDSSMedical.cs）
     /// </summary>
     [Table("THIRD_SYCDSSMEDICAL")]
-    public class Third_SYCDSSMedical : BRIVOVIO.Common.Entity.Entity
+    public class Third_SYCDSSMedical : Entity
     {
 
         #region -- 构造函数------

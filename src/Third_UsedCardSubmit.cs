@@ -9,7 +9,7 @@ namespace BRIVOVIO.Common.Model
     /// 医保电子凭证中间层表（Entity=Third_UsedCardSubmit.cs）
     /// </summary>
     [Table("THIRD_USEDCARDSUBMIT")]
-    public class Third_UsedCardSubmit : BRIVOVIO.Common.Entity.Entity
+    public class Third_UsedCardSubmit : Entity
     {
 
         #region -- 构造函数------

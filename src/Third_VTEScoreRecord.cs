@@ -8,7 +8,7 @@ namespace BRIVOVIO.Common.Model
     /// 静脉血栓记录表（Entity=Third_VTEScoreRecord.cs）
     /// </summary>
     [Table("THIRD_VTESCORERECORD")]
-    public class Third_VTEScoreRecord : BRIVOVIO.Common.Entity.Entity
+    public class Third_VTEScoreRecord : Entity
     {
 
         #region -- 构造函数------

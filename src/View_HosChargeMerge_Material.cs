@@ -6,7 +6,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace BRIVOVIO.Common.Model
 {
     [Table("VIEW_HOSCHARGEMERGE_MATERIAL")]
-    public class View_HosChargeMerge_Material : Common.Entity.ViewEntity
+    public class View_HosChargeMerge_Material : ViewEntity
     {
          #region 属性
         /// <summary>

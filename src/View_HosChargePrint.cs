@@ -20,7 +20,7 @@ namespace BRIVOVIO.Common.Model
     /// mismatches between the charge and its electronic invoice.
     /// </summary>
     [Table("VIEW_HOSCHARGEPRINT")]
-    public class View_HosChargePrint : Common.Entity.ViewEntity
+    public class View_HosChargePrint : ViewEntity
     {
         #region Models
         /// <summary>

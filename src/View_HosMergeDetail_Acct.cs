@@ -10,7 +10,7 @@ namespace BRIVOVIO.Common.Model
     /// 结算子表视图
     /// </summary>
     [Table("VIEW_HOSMERGEDETAIL_ACCT")]
-    public class View_HosMergeDetail_Acct : Common.Entity.ViewEntity
+    public class View_HosMergeDetail_Acct : ViewEntity
     {
         #region Models
         /// <summary>

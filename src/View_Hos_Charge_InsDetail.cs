@@ -12,7 +12,7 @@ namespace BRIVOVIO.Common.Model
     /// FeeLevelID carry the same existing comment, but the name and the ID are separate columns.
     /// </summary>
     [Table("VIEW_HOS_CHARGE_INSDETAIL")]
-    public class View_Hos_Charge_InsDetail : Common.Entity.ViewEntity
+    public class View_Hos_Charge_InsDetail : ViewEntity
     {
         #region Models
         /// <summary>

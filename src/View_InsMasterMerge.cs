@@ -11,7 +11,7 @@ namespace BRIVOVIO.Common.Model
     /// INSMASTERMERGE
     /// </summary>
     [Table("VIEW_INSMASTERMERGE")]
-    public class View_InsMasterMerge : Common.Entity.ViewEntity
+    public class View_InsMasterMerge : ViewEntity
     {
         #region Models
         /// <summary>

@@ -8,7 +8,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病监督-现场明细
     /// </summary>
     [Table("HEALTHSUPERVISION_CHECK")]
-    public class HealthSupervision_Check:BRIVOVIO.Common.Entity.Entity
+    public class HealthSupervision_Check:Entity
     {
         /// <summary>
         /// One row per on-site inspection entry, belonging to the organisation in ORG_CODE.

@@ -8,7 +8,7 @@ namespace BRIVOVIO.Common.Model
     /// 慢病监督-问题反馈
     /// </summary>
     [Table("HEALTHSUPERVISION_INFO")]
-    public class HealthSupervision_Info:BRIVOVIO.Common.Entity.Entity
+    public class HealthSupervision_Info:Entity
     {
         /// <summary>
         /// One row per reported problem for an organisation.
