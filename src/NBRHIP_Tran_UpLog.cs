@@ -14,7 +14,7 @@ namespace BRIVOVIO.Common.Model
         public string Org_Code { get; set; }
         [Column("UPDATETIME")]
         public DateTime? UpDateTime { get; set; }
-        [Column("UPDATETIME")]
+        [Column("UPDAY")]
         public DateTime? UpDay { get; set; }
         /// <summary>
         /// UpCount, RealCount and DelCount are separate ints, and nothing in this type keeps any

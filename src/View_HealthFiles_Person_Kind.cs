@@ -636,13 +636,13 @@ namespace BRIVOVIO.Common.Model
         /// <summary>
         /// 签约机构编号
         /// </summary>
-        [Column("CONTRACTORGNAME")]
+        [Column("CONTRACTORGCODE")]
         public string ContractOrgCode { get; set; }
 
         /// <summary>
         /// 传统签约机构编号
         /// </summary>
-        [Column("TRADCONTRACTORGNAME")]
+        [Column("TRADCONTRACTORGCODE")]
         public string TradContractOrgCode { get; set; }
 
         /// <summary>

@@ -886,7 +886,7 @@ namespace BRIVOVIO.Common.Model
         /// <summary>
         /// 签约机构
         /// </summary>
-        [Column("CONTRACTORGNAME")]
+        [Column("CONTRACTORGCODE")]
         public string ContractOrgCode
         {
             get;

@@ -128,7 +128,7 @@ namespace BRIVOVIO.Common.Model
         /// </summary>
         [Column("DATASQL")]
         public string DataSql {get;set;}
-        [Column("DATASQL")]
+        [Column("TIMELYDATASQL")]
         public string TimelyDataSql {get;set;}
         /// <summary>
         /// Name of the node holding a quantity, stored as text.

@@ -291,11 +291,7 @@ namespace BRIVOVIO.Common.Model
        [Column("PERSONYBRQ")]
        public int PersonYBRQ { get; set; }
 
-       /// <summary>
-       /// Bound to the same PERSONYBRQ column as PersonYBRQ, so both properties always carry the
-       /// same value.
-       /// </summary>
-       [Column("PERSONYBRQ")]
+       [Column("PERSONCONTRACTYBRQ")]
        public int PersonContractYBRQ { get; set; }
 
        [Column("INSTYPENAME")]

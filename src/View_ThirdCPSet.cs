@@ -78,10 +78,7 @@ namespace BRIVOVIO.Common.Model
         [Column("XKYYFURL")]
         public string XKYYFUrl { get; set; }
 
-        /// <summary>
-        /// This property is bound to the same column name as XKYYFUrl.
-        /// </summary>
-        [Column("XKYYFURL")]
+        [Column("XKYYFUPLOADURL")]
         public string XKYYFUploadUrl { get; set; }
 
         [Column("XKYYFFYBH")]

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Concurrent;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using BRIVOVIO.Common.Model;
+using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Xunit;
+
+namespace BRIVOVIO.Common.Model.Tests
+{
+    public class MappingTests
+    {
+        private class FeeContext : DbContext
+        {
+            private readonly SqliteConnection _connection;
+            public FeeContext(SqliteConnection connection) { _connection = connection; }
+            public DbSet<Hos_Inhos_Fee> Fees { get; set; }
+            protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(_connection);
+        }
+
+        [Fact]
+        public void FeesRoundTripThroughSqlite()
+        {
+            using var connection = new SqliteConnection("DataSource=:memory:");
+            connection.Open();
+            var feeTime = new DateTime(2024, 3, 5, 14, 30, 15);
+            using (var context = new FeeContext(connection))
+            {
+                context.Database.EnsureCreated();
+                context.Fees.Add(new Hos_Inhos_Fee { FeeID = "F1", ItemName = "血常规", SellingPrice = 12.3456m, Quantity = 2.5m, FeeTime = feeTime });
+                context.Fees.Add(new Hos_Inhos_Fee { FeeID = "F2", ItemName = "Aspirin", TotalCost = 1234.0001m });
+                context.SaveChanges();
+            }
+
+            using (var context = new FeeContext(connection))
+            {
+                var fees = context.Fees.OrderBy(f => f.FeeID).ToList();
+                Assert.Equal(2, fees.Count);
+                Assert.Equal("血常规", fees[0].ItemName);
+                Assert.Equal(12.3456m, fees[0].SellingPrice);
+                Assert.Equal(2.5m, fees[0].Quantity);
+                Assert.Equal(feeTime, fees[0].FeeTime);
+                Assert.Equal("Aspirin", fees[1].ItemName);
+                Assert.Equal(1234.0001m, fees[1].TotalCost);
+                Assert.Null(fees[1].FeeTime);
+            }
+        }
+
+        private class SqliteContext : DbContext
+        {
+            protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite("DataSource=:memory:");
+        }
+
+        // Builds and validates a model holding only the given class, the way a context's model
+        // source does, but without its cache and lock, so classes can be checked in parallel.
+        private static void BuildModel(Type type)
+        {
+            using var context = new SqliteContext();
+            var dependencies = context.GetService<ModelCreationDependencies>();
+            var builder = new ModelBuilder(dependencies.ConventionSetBuilder.CreateConventionSet(), dependencies.ModelDependencies);
+            var entity = builder.Entity(type);
+            if (entity.Metadata.FindPrimaryKey() == null)
+                entity.HasNoKey();
+            dependencies.ModelRuntimeInitializer.Initialize(builder.FinalizeModel(), designTime: false, dependencies.ValidationLogger);
+        }
+
+        [Fact]
+        public void EveryTableClassBuildsAValidModel()
+        {
+            var types = typeof(Entity).Assembly.GetTypes()
+                .Where(t => t.IsClass && !t.IsAbstract && t.GetCustomAttribute<TableAttribute>() != null)
+                .ToList();
+            var failures = new ConcurrentBag<string>();
+
+            Parallel.ForEach(types, type =>
+            {
+                try
+                {
+                    BuildModel(type);
+                }
+                catch (Exception e)
+                {
+                    failures.Add(type.Name + ": " + e.Message);
+                }
+            });
+
+            Assert.True(types.Count > 1000, "only " + types.Count + " [Table] classes found");
+            Assert.True(failures.IsEmpty, failures.Count + " classes fail:\n" + string.Join("\n", failures.OrderBy(f => f)));
+        }
+    }
+}
