@@ -3,13 +3,13 @@ using System;
 namespace BRIVOVIO.Common.Helpers
 {
     /// <summary>
-    /// 枚举成员的后缀长度特性
+    /// 枚举成员的结尾前缀特性
     /// </summary>
     [AttributeUsage(AttributeTargets.Field)]
     public class EnumEndPrefixAttribute : Attribute
     {
         /// <summary>
-        /// 后缀长度
+        /// 结尾前缀
         /// </summary>
         public int EndPrefix { get; set; }
 
