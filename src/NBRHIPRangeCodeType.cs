@@ -1250,7 +1250,7 @@ namespace BRIVOVIO.Common.Model
         NBB0401304 = 605,
         [Description("NBB04.01.305")]
         NBB0401305 = 606,
-        [Description("BB04.02.109")]
+        [Description("NBB04.02.109")]
         BB0402109 = 607,
         [Description("NBB04.01.012")]
         NBB0401012 = 608,
