@@ -920,7 +920,7 @@ namespace BRIVOVIO.Common.Model
         [EnumNumberLenAttribute(8)]
         JQ032 = 34032,
         [Description("支付宝被扫支付订单号")]
-        [EnumStartPrefixAttribute("2_JQ032M")]
+        [EnumStartPrefixAttribute("2_JQ093M")]
         [EnumNumberLenAttribute(8)]
         JQ093 = 34093,
         [Description("支付宝订单退款订单号")]
