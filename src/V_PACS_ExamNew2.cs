@@ -23,7 +23,7 @@ namespace BRIVOVIO.Common.Model
         /// reads as 0, not null.
         /// </summary>
         private int _id;
-        private string _examinenuderid;
+        private string _hisexamineid;
         /// <summary>
         /// 自动增长编号   
         /// </summary>  
@@ -44,11 +44,9 @@ namespace BRIVOVIO.Common.Model
         {
             get
             {
-                // The field name differs from the property, but the value is still read from
-                // column HISEXAMINEID.
-                return  _examinenuderid;
+                return  _hisexamineid;
             }
-            set { _examinenuderid = value; }
+            set { _hisexamineid = value; }
         }
         #endregion Model
 
