@@ -497,19 +497,17 @@ namespace BRIVOVIO.Common.Model
         }
 
         /// <summary>
-        /// The field name is spelled differently from the property and column, but only the Column
-        /// attribute matters; 2 means yes, so any other value, including the default 0, counts as
-        /// no.
+        /// 2 means yes, so any other value, including the default 0, counts as no.
         /// </summary>
-        private int _firstareaegisterofyear;
+        private int _firstarearegistofyear;
         /// <summary>
         /// 是否外县市首次来本院就诊（2代表是）
         /// </summary>
         [Column("FIRSTAREAREGISTOFYEAR")]
         public int FirstAreaRegistOfYear
         {
-            set { _firstareaegisterofyear = value; }
-            get { return _firstareaegisterofyear; }
+            set { _firstarearegistofyear = value; }
+            get { return _firstarearegistofyear; }
         }
 
         /// <summary>
