@@ -254,19 +254,15 @@ namespace BRIVOVIO.Common.Model
             get { return _tcjjcd; }
         }
 
-        /// <summary>
-        /// The backing field name differs from the column YJJZYS; only the Column attribute decides
-        /// the mapping.
-        /// </summary>
-        private string _yjjzyy;
+        private string _yjjzys;
         /// <summary>
         /// 校验码
         /// </summary>
         [Column("YJJZYS")]
         public string YJJZYS
         {
-            set { _yjjzyy = value; }
-            get { return _yjjzyy; }
+            set { _yjjzys = value; }
+            get { return _yjjzys; }
         }
 
         /// <summary>
