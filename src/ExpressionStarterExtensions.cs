@@ -29,7 +29,7 @@ namespace BRIVOVIO.Common.Model
                 {
                     if (entityType.GetProperty(item.Name) != null)
                     {
-                        switch (GetNnumBinary(item))
+                        switch (GetEnumBinary(item))
                         {
                             case EnumBinaryExpression.Equal:
                                 {
@@ -60,7 +60,7 @@ namespace BRIVOVIO.Common.Model
         /// </summary>
         /// <param name="property"></param>
         /// <returns></returns>
-        private static EnumBinaryExpression GetNnumBinary(PropertyInfo property)
+        private static EnumBinaryExpression GetEnumBinary(PropertyInfo property)
         {
             BinaryExpressionAttribute network_type_attr = (BinaryExpressionAttribute)Attribute.GetCustomAttribute(property, typeof(BinaryExpressionAttribute));
             return network_type_attr?.EnumBinaryExp ?? 0;
@@ -90,7 +90,7 @@ namespace BRIVOVIO.Common.Model
                     sqlValue = sqlValue?.Replace("'", "''");
                     if (type.GetProperty(item.Name) != null)
                     {
-                        switch (GetNnumBinary(item))
+                        switch (GetEnumBinary(item))
                         {
                             case EnumBinaryExpression.Equal:
                                 if (item.PropertyType.FullName.ToLower().Contains("datetime"))
