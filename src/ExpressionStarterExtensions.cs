@@ -62,8 +62,8 @@ namespace BRIVOVIO.Common.Model
         /// <returns></returns>
         private static EnumBinaryExpression GetEnumBinary(PropertyInfo property)
         {
-            BinaryExpressionAttribute network_type_attr = (BinaryExpressionAttribute)Attribute.GetCustomAttribute(property, typeof(BinaryExpressionAttribute));
-            return network_type_attr?.EnumBinaryExp ?? 0;
+            BinaryExpressionAttribute binaryExpressionAttr = (BinaryExpressionAttribute)Attribute.GetCustomAttribute(property, typeof(BinaryExpressionAttribute));
+            return binaryExpressionAttr?.EnumBinaryExp ?? 0;
         }
 
         /// <summary>
