@@ -63,7 +63,7 @@ namespace BRIVOVIO.Common.Model
         private static EnumBinaryExpression GetEnumBinary(PropertyInfo property)
         {
             BinaryExpressionAttribute binaryExpressionAttr = (BinaryExpressionAttribute)Attribute.GetCustomAttribute(property, typeof(BinaryExpressionAttribute));
-            return binaryExpressionAttr?.EnumBinaryExp ?? 0;
+            return binaryExpressionAttr?.EnumBinaryExp ?? EnumBinaryExpression.Null;
         }
 
         /// <summary>
