@@ -418,7 +418,7 @@ namespace BRIVOVIO.Common.Model
         [Description("药品电子监管码")]
         [EnumStartPrefixAttribute("1_EL")]
         [EnumNumberLenAttribute(8)]
-        ELEC_ID = 1039,
+        ELEC_ID = 1104,
         [Description("医院模板类型ID")]
         [EnumStartPrefixAttribute("1_T")]
         [EnumNumberLenAttribute(4)]

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
 using BRIVOVIO.Common.Helpers;
@@ -25,6 +26,14 @@ namespace BRIVOVIO.Common.Model.Tests
 
             Assert.NotEmpty(prefixes);
             Assert.Equal(prefixes.Count, prefixes.Distinct().Count());
+        }
+
+        [Fact]
+        public void EveryUniqueIdKindReadsBackItsOwnDescription()
+        {
+            Assert.All(typeof(UniqueIDType).GetFields(BindingFlags.Public | BindingFlags.Static), field =>
+                Assert.Equal(field.GetCustomAttribute<DescriptionAttribute>().Description,
+                    EnumHelper.GetEnumDescription((UniqueIDType)field.GetValue(null))));
         }
     }
 }
