@@ -13,7 +13,7 @@ namespace BRIVOVIO.Common.Model
         /// <summary>
         /// Line of a price change, joined to Drug_Price_Modify_Master by PriceAdjustmentID;
         /// ItemType 1, 2 or 3 marks drug, material or item, so ItemID is not always a drug.
-        /// IsPriceList is 1 to sync the price list, and 0 also covers an empty column. When
+        /// IsPriceList is 1 to sync the price list; 0 and an empty column (null) do not. When
         /// IsPercent is set, Percents is held to four decimals; AuditMark 0, 1 or 2 mirrors the
         /// master's states and AuditTime stays null until audited.
         /// </summary>
@@ -112,7 +112,7 @@ namespace BRIVOVIO.Common.Model
         /// 是否价表同步0或空-不同步价表1-同步价表
         /// </summary>
         [Column("ISPRICELIST")]
-        public int IsPriceList { get; set; }
+        public int? IsPriceList { get; set; }
         /// <summary>
         /// 是否是按照比例调价
         /// </summary>

@@ -10,9 +10,8 @@ namespace BRIVOVIO.Common.Model
 	/// <summary>
 	/// Maps one row of the JQEMR_FEB_QXDJK table; the property order differs from the other record
 	/// types, with DJRQ placed last, but binding goes by the Column attribute and not by position,
-	/// so the order has no effect on reading or writing. SJSBR is typed as a nullable date even
-	/// though the matching YYSBR and TBR columns are strings, so values written to it must be dates
-	/// and a text name would not fit. The three JTQXM and YQXEGX columns are numbered pairs held as
+	/// so the order has no effect on reading or writing. SJSBR holds a name, as the matching YYSBR
+	/// and TBR columns do. The three JTQXM and YQXEGX columns are numbered pairs held as
 	/// separate properties, so a fourth entry would need new columns, not a list. Code and name
 	/// pairs such as CSQXDM and CSQXMC are stored independently and are not kept consistent by this
 	/// type.
@@ -399,7 +398,7 @@ namespace BRIVOVIO.Common.Model
 		/// SJSBR
 		/// </summary>
 		[Column("SJSBR")]
-		public DateTime? SJSBR{ get; set; }
+		public string SJSBR{ get; set; }
 		/// <summary>
 		/// SJSBRZC
 		/// </summary>

@@ -25,14 +25,14 @@ namespace BRIVOVIO.Common.Model
         ///     字段描述:
         /// </summary>
         [Column("PATIENTID")]
-        public int PatientID { get; set; }
+        public string PatientID { get; set; }
 
         /// <summary>
         ///     ICD10
         ///     字段描述:
         /// </summary>
         [Column("ICD10")]
-        public DateTime? ICD10 { get; set; }
+        public string ICD10 { get; set; }
 
         /// <summary>
         ///     疾病

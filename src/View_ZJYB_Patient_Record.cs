@@ -50,7 +50,7 @@ namespace BRIVOVIO.Common.Model
         public DateTime? RegisterTime
         { get; set; }
         /// <summary>
-        /// Non-nullable like IsDel, IsContract, begndate and enddate, so a NULL in any of these
+        /// Non-nullable like IsDel and IsContract, so a NULL in any of these
         /// columns cannot be read.
         /// </summary>
         [Column("RECORDSTATE")]
@@ -80,12 +80,12 @@ namespace BRIVOVIO.Common.Model
         /// 逗留开始时间
         /// </summary>
         [Column("BEGNDATE")]
-        public DateTime begndate { get; set; }
+        public DateTime? begndate { get; set; }
         /// <summary>
         /// 逗留结算时间
         /// </summary>
         [Column("ENDDATE")]
-        public DateTime enddate { get; set; }
+        public DateTime? enddate { get; set; }
         /// <summary>
         /// 代办人姓名
         /// </summary>

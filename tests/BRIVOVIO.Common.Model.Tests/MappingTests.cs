@@ -50,6 +50,42 @@ namespace BRIVOVIO.Common.Model.Tests
             }
         }
 
+        private class RowContext<T> : DbContext where T : class
+        {
+            private readonly SqliteConnection _connection;
+            public RowContext(SqliteConnection connection) { _connection = connection; }
+            public DbSet<T> Rows { get; set; }
+            protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(_connection);
+        }
+
+        // Saves the row, changes its columns with plain SQL, as another program writing to the
+        // same database may, and reads it back. Every column of the table allows NULL.
+        private static T ReadRow<T>(T row, string changes) where T : class
+        {
+            using var connection = new SqliteConnection("DataSource=:memory:");
+            connection.Open();
+            using var context = new RowContext<T>(connection);
+            context.Database.ExecuteSqlRaw(context.Database.GenerateCreateScript().Replace(" NOT NULL", ""));
+            context.Add(row);
+            context.SaveChanges();
+            context.ChangeTracker.Clear();
+            context.Database.ExecuteSqlRaw("UPDATE \"" + context.Model.FindEntityType(typeof(T)).GetTableName() + "\" SET " + changes);
+            return context.Rows.Single();
+        }
+
+        [Fact]
+        public void RowsWithEmptyFlagsAndDatesOrTextCodesAndNamesRead()
+        {
+            Assert.Null(ReadRow(new Drug_Price_Modify_Detail(), "ISPRICELIST = NULL").IsPriceList);
+            var record = ReadRow(new View_ZJYB_Patient_Record { biz_appy_type = "2" }, "BEGNDATE = NULL, ENDDATE = NULL");
+            Assert.Null(record.begndate);
+            Assert.Null(record.enddate);
+            Assert.Equal("张三", ReadRow(new JQEmr_FEB_QXDJK(), "SJSBR = '张三'").SJSBR);
+            var diagnosis = ReadRow(new Patient_Diagnoses_Info(), "PATIENTID = '1_P00000001', ICD10 = 'I10.x00'");
+            Assert.Equal("1_P00000001", diagnosis.PatientID);
+            Assert.Equal("I10.x00", diagnosis.ICD10);
+        }
+
         private class SqliteContext : DbContext
         {
             protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite("DataSource=:memory:");
