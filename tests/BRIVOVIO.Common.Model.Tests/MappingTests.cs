@@ -14,11 +14,11 @@ namespace BRIVOVIO.Common.Model.Tests
 {
     public class MappingTests
     {
-        private class FeeContext : DbContext
+        private class RowContext<T> : DbContext where T : class
         {
             private readonly SqliteConnection _connection;
-            public FeeContext(SqliteConnection connection) { _connection = connection; }
-            public DbSet<Hos_Inhos_Fee> Fees { get; set; }
+            public RowContext(SqliteConnection connection) { _connection = connection; }
+            public DbSet<T> Rows { get; set; }
             protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(_connection);
         }
 
@@ -28,17 +28,17 @@ namespace BRIVOVIO.Common.Model.Tests
             using var connection = new SqliteConnection("DataSource=:memory:");
             connection.Open();
             var feeTime = new DateTime(2024, 3, 5, 14, 30, 15);
-            using (var context = new FeeContext(connection))
+            using (var context = new RowContext<Hos_Inhos_Fee>(connection))
             {
                 context.Database.EnsureCreated();
-                context.Fees.Add(new Hos_Inhos_Fee { FeeID = "F1", ItemName = "血常规", SellingPrice = 12.3456m, Quantity = 2.5m, FeeTime = feeTime });
-                context.Fees.Add(new Hos_Inhos_Fee { FeeID = "F2", ItemName = "Aspirin", TotalCost = 1234.0001m });
+                context.Rows.Add(new Hos_Inhos_Fee { FeeID = "F1", ItemName = "血常规", SellingPrice = 12.3456m, Quantity = 2.5m, FeeTime = feeTime });
+                context.Rows.Add(new Hos_Inhos_Fee { FeeID = "F2", ItemName = "Aspirin", TotalCost = 1234.0001m });
                 context.SaveChanges();
             }
 
-            using (var context = new FeeContext(connection))
+            using (var context = new RowContext<Hos_Inhos_Fee>(connection))
             {
-                var fees = context.Fees.OrderBy(f => f.FeeID).ToList();
+                var fees = context.Rows.OrderBy(f => f.FeeID).ToList();
                 Assert.Equal(2, fees.Count);
                 Assert.Equal("血常规", fees[0].ItemName);
                 Assert.Equal(12.3456m, fees[0].SellingPrice);
@@ -48,14 +48,6 @@ namespace BRIVOVIO.Common.Model.Tests
                 Assert.Equal(1234.0001m, fees[1].TotalCost);
                 Assert.Null(fees[1].FeeTime);
             }
-        }
-
-        private class RowContext<T> : DbContext where T : class
-        {
-            private readonly SqliteConnection _connection;
-            public RowContext(SqliteConnection connection) { _connection = connection; }
-            public DbSet<T> Rows { get; set; }
-            protected override void OnConfiguring(DbContextOptionsBuilder options) => options.UseSqlite(_connection);
         }
 
         // Saves the row, changes its columns with plain SQL, as another program writing to the
